@@ -100,6 +100,17 @@ public class ProxyTests
 	}
 
 	[Fact]
+	public void AssertionConditionKeepsItsCondition()
+	{
+		var attribute = new AssertionConditionAttribute(AssertionConditionType.IS_NOT_NULL);
+		Assert.Equal(AssertionConditionType.IS_NOT_NULL, attribute.ConditionType);
+		Assert.Equal(AssertionConditionType.IS_NOT_NULL, attribute._ConditionType_k__BackingField);
+
+		attribute._ConditionType_k__BackingField = AssertionConditionType.IS_FALSE;
+		Assert.Equal(AssertionConditionType.IS_FALSE, attribute.ConditionType);
+	}
+
+	[Fact]
 	public void NativeFailuresSurfaceAsManagedExceptions()
 	{
 		IntPtr macro = IL2CPP.Il2CppObjectBaseToPtrNotNull(new MacroAttribute());
@@ -108,6 +119,7 @@ public class ProxyTests
 		var exception = Assert.Throws<Il2CppException>(() => wrong.Name);
 		Assert.Contains("get_Name", exception.Message);
 		Assert.Contains("JetBrains.Annotations.MacroAttribute", exception.Message);
+		Assert.Throws<Il2CppException>(() => new AssertionConditionAttribute(macro).ConditionType);
 		Assert.Throws<NullReferenceException>(() => new MacroAttribute(IntPtr.Zero).Expression);
 	}
 

@@ -136,6 +136,17 @@ public sealed class AssertionConditionAttribute : Il2CppSystem.Attribute
 		NativeMethodInfoPtr_set_ConditionType_Private_set_Void_AssertionConditionType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssertionConditionAttribute>.NativeClassPtr, 100663483);
 	}
 
+	public unsafe AssertionConditionAttribute(AssertionConditionType conditionType)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AssertionConditionAttribute>.NativeClassPtr))
+	{
+		nint exception = default;
+		// A value-type argument goes as the address of the value, not as the value itself.
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&conditionType);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AssertionConditionType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public AssertionConditionAttribute(nint pointer)
 		: base(pointer)
 	{
