@@ -16,8 +16,7 @@ public sealed class AspMvcDisplayTemplateAttribute : Il2CppSystem.Attribute
 		// Holds a pointer to any native exception and is zero after a normal return.
 		IntPtr intPtr = default(IntPtr);
 		// No argument array is needed, because the native constructor is parameterless.
-		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Surfaces a native exception as a managed one, so a failed constructor is not silently
 		// ignored.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -17,8 +17,7 @@ public sealed class AspMvcMasterAttribute : Il2CppSystem.Attribute
 		// normally.
 		IntPtr intPtr = default(IntPtr);
 		// Null argument array, since the native constructor takes no parameters.
-		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Rethrows a native failure as a managed exception, so it cannot go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -16,8 +16,7 @@ public sealed class AspMvcModelTypeAttribute : Il2CppSystem.Attribute
 		// Out slot for a native exception pointer, which is left zero on success.
 		IntPtr intPtr = default(IntPtr);
 		// The native constructor takes no arguments, so no argument array is passed.
-		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// A nonzero exception pointer becomes a managed exception here, so failures do not pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -16,8 +16,7 @@ public sealed class AspMvcPartialViewAttribute : Il2CppSystem.Attribute
 		// The native call writes any thrown exception's pointer here, and zero means success.
 		IntPtr intPtr = default(IntPtr);
 		// Passes no arguments, because the native constructor is parameterless.
-		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Turns a native exception into a managed one; without it a failed construction would pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

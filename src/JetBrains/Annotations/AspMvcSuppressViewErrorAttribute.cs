@@ -16,8 +16,7 @@ public sealed class AspMvcSuppressViewErrorAttribute : Il2CppSystem.Attribute
 		// Exception out slot, which stays zero unless the native constructor throws.
 		IntPtr intPtr = default(IntPtr);
 		// Null argument list, because the constructor being invoked has no parameters.
-		void** intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 		// Converts a nonzero native exception pointer into a thrown managed exception, so a failed
 		// construction does not go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -115,8 +115,7 @@ namespace JetBrains.Annotations
                 // Result discarded; this throws if the wrapper's native pointer is null.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expression_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expression_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native return value is a string pointer, converted to a managed string.
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -144,8 +143,7 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Editable_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Editable_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Runtime invoke returns value types boxed, so the int is read from the unboxed
                 // data.
@@ -161,8 +159,7 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned native string pointer to a managed string.
                 return IL2CPP.Il2CppStringToManaged(intPtr3);
@@ -191,8 +188,7 @@ namespace JetBrains.Annotations
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MacroAttribute>.NativeClassPtr))
         {
             nint exc = default(nint);
-            IntPtr* intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Rethrows a native constructor exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

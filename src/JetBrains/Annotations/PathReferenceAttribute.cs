@@ -76,9 +76,8 @@ namespace JetBrains.Annotations
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PathReferenceAttribute>.NativeClassPtr))
         {
             nint exc = default(nint);
-            IntPtr* intPtr = null;
             // No arguments, so the argument array is null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Turns a native exception reported through exc into a managed throw; without it a
             // failed constructor would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -108,8 +107,7 @@ namespace JetBrains.Annotations
                 // native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a string pointer, converted to a managed string here.
                 return IL2CPP.Il2CppStringToManaged(intPtr3);

@@ -21,8 +21,7 @@ public sealed class RazorLayoutAttribute : Il2CppSystem.Attribute
 	{
 		IntPtr exc = default(IntPtr);
 		// No parameters, so no argument array is built.
-		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,8 +21,7 @@ public sealed class RazorWriteLiteralMethodAttribute : Il2CppSystem.Attribute
 	{
 		IntPtr exc = default(IntPtr);
 		// A null argument array matches the parameterless native constructor.
-		void** param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -35,10 +35,9 @@ namespace JetBrains.Annotations
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SourceTemplateAttribute>.NativeClassPtr))
         {
             nint exc = default(nint);
-            IntPtr* intPtr = null;
             // Runs the native parameterless constructor on the object allocated by the chained
             // constructor; any native exception is rethrown on the next line.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
