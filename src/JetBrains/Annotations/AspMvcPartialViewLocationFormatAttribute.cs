@@ -32,7 +32,7 @@ namespace JetBrains.Annotations
 			// One-slot argument array for the native constructor's single string parameter.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 		}
 
@@ -56,7 +56,7 @@ namespace JetBrains.Annotations
 				IntPtr arg = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+				IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
 				Il2CppException.RaiseExceptionIfNecessary(arg);
 			}
 		}

@@ -128,7 +128,7 @@ namespace JetBrains.Annotations
                 nint exc = default(nint);
                 nint* intPtr2 = stackalloc nint[1];
                 *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Expression_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Expression_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -173,7 +173,7 @@ namespace JetBrains.Annotations
                 nint* intPtr2 = stackalloc nint[1];
                 *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
                 // Runs the native setter; any exception it raises is rethrown on the next line.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -188,7 +188,7 @@ namespace JetBrains.Annotations
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MacroAttribute>.NativeClassPtr))
         {
             nint exc = default(nint);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Rethrows a native constructor exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

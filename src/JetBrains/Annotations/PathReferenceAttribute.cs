@@ -77,7 +77,7 @@ namespace JetBrains.Annotations
         {
             nint exc = default(nint);
             // No arguments, so the argument array is null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Turns a native exception reported through exc into a managed throw; without it a
             // failed constructor would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -93,7 +93,7 @@ namespace JetBrains.Annotations
             // call.
             nint* intPtr2 = stackalloc nint[1];
             *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(basePath);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -122,7 +122,7 @@ namespace JetBrains.Annotations
                 *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter is private, so it is reached only through this invoke by
                 // method pointer.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BasePath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BasePath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
