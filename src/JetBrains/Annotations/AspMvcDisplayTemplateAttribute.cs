@@ -14,12 +14,12 @@ public sealed class AspMvcDisplayTemplateAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AspMvcDisplayTemplateAttribute>.NativeClassPtr))
 	{
 		// Holds a pointer to any native exception and is zero after a normal return.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// No argument array is needed, because the native constructor is parameterless.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Surfaces a native exception as a managed one, so a failed constructor is not silently
 		// ignored.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static AspMvcDisplayTemplateAttribute()

@@ -15,11 +15,11 @@ public sealed class AspMvcMasterAttribute : Il2CppSystem.Attribute
 	{
 		// Receives the native exception pointer and stays zero when the constructor returns
 		// normally.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Null argument array, since the native constructor takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Rethrows a native failure as a managed exception, so it cannot go unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static AspMvcMasterAttribute()

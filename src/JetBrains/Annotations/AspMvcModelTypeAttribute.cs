@@ -14,12 +14,12 @@ public sealed class AspMvcModelTypeAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AspMvcModelTypeAttribute>.NativeClassPtr))
 	{
 		// Out slot for a native exception pointer, which is left zero on success.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// The native constructor takes no arguments, so no argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// A nonzero exception pointer becomes a managed exception here, so failures do not pass
 		// silently.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static AspMvcModelTypeAttribute()

@@ -14,12 +14,12 @@ public sealed class AspMvcPartialViewAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AspMvcPartialViewAttribute>.NativeClassPtr))
 	{
 		// The native call writes any thrown exception's pointer here, and zero means success.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Passes no arguments, because the native constructor is parameterless.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Turns a native exception into a managed one; without it a failed construction would pass
 		// silently.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static AspMvcPartialViewAttribute()

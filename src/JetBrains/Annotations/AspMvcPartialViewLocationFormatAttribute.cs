@@ -28,12 +28,12 @@ namespace JetBrains.Annotations
 		{
 			// Receives a native exception pointer from runtime_invoke; it stays zero when the call
 			// succeeds.
-			IntPtr arg = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			// One-slot argument array for the native constructor's single string parameter.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
-			IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe string Format
@@ -43,21 +43,21 @@ namespace JetBrains.Annotations
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = IntPtr.Zero;
-				var intPtr = IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				var result = IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 			[CallerCount(26)]
 			[CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 

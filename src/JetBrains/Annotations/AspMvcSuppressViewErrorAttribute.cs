@@ -14,12 +14,12 @@ public sealed class AspMvcSuppressViewErrorAttribute : Il2CppSystem.Attribute
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AspMvcSuppressViewErrorAttribute>.NativeClassPtr))
 	{
 		// Exception out slot, which stays zero unless the native constructor throws.
-		IntPtr intPtr = default(IntPtr);
+		IntPtr exception = default(IntPtr);
 		// Null argument list, because the constructor being invoked has no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		// Converts a nonzero native exception pointer into a thrown managed exception, so a failed
 		// construction does not go unnoticed.
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	static AspMvcSuppressViewErrorAttribute()

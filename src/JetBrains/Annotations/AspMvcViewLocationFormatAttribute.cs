@@ -27,12 +27,12 @@ namespace JetBrains.Annotations
 		public unsafe AspMvcViewLocationFormatAttribute(string format) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr))
 		{
 			// runtime_invoke writes any native exception here; zero means none was thrown.
-			IntPtr arg = IntPtr.Zero;
+			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
-			IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
+			IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Rethrows a native exception as a managed one.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public unsafe string Format
@@ -42,21 +42,21 @@ namespace JetBrains.Annotations
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = IntPtr.Zero;
-				var intPtr = IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
-				return IL2CPP.Il2CppStringToManaged(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				var result = IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
+				return IL2CPP.Il2CppStringToManaged(result);
 			}
 			[CallerCount(26)]
 			[CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr arg = IntPtr.Zero;
+				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref arg);
-				Il2CppException.RaiseExceptionIfNecessary(arg);
+				IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
 

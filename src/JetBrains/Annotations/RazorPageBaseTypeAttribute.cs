@@ -67,10 +67,10 @@ public sealed class RazorPageBaseTypeAttribute : Il2CppSystem.Attribute
 			// Fails early if this wrapper holds no native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr zero = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseType_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseType_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Converts the native string into a new managed string.
-			return IL2CPP.Il2CppStringToManaged(zero);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(26)]
 		[CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -94,9 +94,9 @@ public sealed class RazorPageBaseTypeAttribute : Il2CppSystem.Attribute
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr zero = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PageName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PageName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.Il2CppStringToManaged(zero);
+			return IL2CPP.Il2CppStringToManaged(result);
 		}
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 25515, RefRangeEnd = 25516, XrefRangeStart = 25515, XrefRangeEnd = 25516, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
