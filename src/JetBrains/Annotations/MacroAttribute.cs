@@ -63,15 +63,15 @@ namespace JetBrains.Annotations
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expression_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expression_k__BackingField);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The string reference is stored through the write barrier so the native garbage
                 // collector tracks it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expression_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Expression_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -83,12 +83,12 @@ namespace JetBrains.Annotations
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Editable_k__BackingField));
-                return *(int*)(void*)intPtr;
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Editable_k__BackingField);
+                return *(int*)fieldAddress;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Editable_k__BackingField)) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Editable_k__BackingField)) = value;
             }
         }
 
@@ -96,13 +96,13 @@ namespace JetBrains.Annotations
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Target_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Target_k__BackingField);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Target_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Target_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -115,10 +115,10 @@ namespace JetBrains.Annotations
                 // Result discarded; this throws if the wrapper's native pointer is null.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expression_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expression_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native return value is a string pointer, converted to a managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr3);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(26)]
             [CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -126,9 +126,9 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                nint* intPtr2 = stackalloc nint[1];
-                *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Expression_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Expression_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -143,11 +143,11 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Editable_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Editable_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Runtime invoke returns value types boxed, so the int is read from the unboxed
                 // data.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -159,10 +159,10 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Target_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the returned native string pointer to a managed string.
-                return IL2CPP.Il2CppStringToManaged(intPtr3);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 23584, RefRangeEnd = 23585, XrefRangeStart = 23584, XrefRangeEnd = 23585, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -170,10 +170,10 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                nint* intPtr2 = stackalloc nint[1];
-                *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
                 // Runs the native setter; any exception it raises is rethrown on the next line.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Target_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }

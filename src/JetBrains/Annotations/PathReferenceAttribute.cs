@@ -54,15 +54,15 @@ namespace JetBrains.Annotations
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BasePath_k__BackingField));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BasePath_k__BackingField);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Stores through the write barrier so the native garbage collector notices the new
                 // string reference; a plain pointer store could let it be collected.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BasePath_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BasePath_k__BackingField), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -91,9 +91,9 @@ namespace JetBrains.Annotations
             nint exc = default(nint);
             // One-slot argument array on the stack holding the converted native string for the
             // call.
-            nint* intPtr2 = stackalloc nint[1];
-            *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(basePath);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+            nint* args = stackalloc nint[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(basePath);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -107,10 +107,10 @@ namespace JetBrains.Annotations
                 // native object.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasePath_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a string pointer, converted to a managed string here.
-                return IL2CPP.Il2CppStringToManaged(intPtr3);
+                return IL2CPP.Il2CppStringToManaged(result);
             }
             [CallerCount(26)]
             [CachedScanResults(RefRangeStart = 23387, RefRangeEnd = 23413, XrefRangeStart = 23387, XrefRangeEnd = 23413, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -118,11 +118,11 @@ namespace JetBrains.Annotations
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default(nint);
-                nint* intPtr2 = stackalloc nint[1];
-                *intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
+                nint* args = stackalloc nint[1];
+                *args = IL2CPP.ManagedStringToIl2Cpp(value);
                 // The native setter is private, so it is reached only through this invoke by
                 // method pointer.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BasePath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_BasePath_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
