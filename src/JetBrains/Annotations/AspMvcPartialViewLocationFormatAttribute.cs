@@ -32,7 +32,7 @@ namespace JetBrains.Annotations
 			// One-slot argument array for the native constructor's single string parameter.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
-			IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -44,7 +44,7 @@ namespace JetBrains.Annotations
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				var result = IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -56,7 +56,7 @@ namespace JetBrains.Annotations
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -71,12 +71,12 @@ namespace JetBrains.Annotations
 			// Runs the native static initializer before any native method of this class is
 			// invoked.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr);
-			AspMvcPartialViewLocationFormatAttribute.NativeFieldInfoPtr__Format_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, "<Format>k__BackingField");
+			NativeFieldInfoPtr__Format_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, "<Format>k__BackingField");
 			// Methods are found by metadata token, so each token must match the native method its
 			// field is named for.
-			AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, 100663440);
-			AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, 100663441);
-			AspMvcPartialViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, 100663442);
+			NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, 100663440);
+			NativeMethodInfoPtr_get_Format_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, 100663441);
+			NativeMethodInfoPtr_set_Format_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcPartialViewLocationFormatAttribute>.NativeClassPtr, 100663442);
 		}
 
 		/// <summary>
@@ -94,18 +94,18 @@ namespace JetBrains.Annotations
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field offset is asked of the runtime on every access, not cached.
-				IntPtr intPtr2 = IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(AspMvcPartialViewLocationFormatAttribute.NativeFieldInfoPtr__Format_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr2));
+				IntPtr fieldAddress = IntPtr.Add(self, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Format_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(AspMvcPartialViewLocationFormatAttribute.NativeFieldInfoPtr__Format_k__BackingField));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr fieldAddress = IntPtr.Add(self, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Format_k__BackingField));
 				// Storing through the GC write barrier lets the collector track the new string
 				// reference, which a raw pointer write would not.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, fieldAddress, IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}

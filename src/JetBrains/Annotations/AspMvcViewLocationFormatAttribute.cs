@@ -30,7 +30,7 @@ namespace JetBrains.Annotations
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(format);
-			IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			// Rethrows a native exception as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
@@ -43,7 +43,7 @@ namespace JetBrains.Annotations
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				var result = IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Format_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -55,7 +55,7 @@ namespace JetBrains.Annotations
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-				IL2CPP.il2cpp_runtime_invoke(AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Format_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -69,12 +69,12 @@ namespace JetBrains.Annotations
 			Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Zenject-usage.dll", "JetBrains.Annotations", "AspMvcViewLocationFormatAttribute");
 			// Ensures native static initialization has run before the class is used.
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr);
-			AspMvcViewLocationFormatAttribute.NativeFieldInfoPtr__Format_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, "<Format>k__BackingField");
+			NativeFieldInfoPtr__Format_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, "<Format>k__BackingField");
 			// Token lookup binds each pointer to one native method; a wrong token pairs the field
 			// with the wrong method.
-			AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, 100663443);
-			AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_get_Format_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, 100663444);
-			AspMvcViewLocationFormatAttribute.NativeMethodInfoPtr_set_Format_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, 100663445);
+			NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, 100663443);
+			NativeMethodInfoPtr_get_Format_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, 100663444);
+			NativeMethodInfoPtr_set_Format_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AspMvcViewLocationFormatAttribute>.NativeClassPtr, 100663445);
 		}
 
 		/// <summary>
@@ -91,17 +91,17 @@ namespace JetBrains.Annotations
 		{
 			get
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(AspMvcViewLocationFormatAttribute.NativeFieldInfoPtr__Format_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)intPtr2));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr fieldAddress = IntPtr.Add(self, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Format_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldAddress);
 			}
 			set
 			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2 = IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(AspMvcViewLocationFormatAttribute.NativeFieldInfoPtr__Format_k__BackingField));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr fieldAddress = IntPtr.Add(self, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Format_k__BackingField));
 				// A write barrier is required so the garbage collector sees the stored string
 				// reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr2, IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, fieldAddress, IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 	}
